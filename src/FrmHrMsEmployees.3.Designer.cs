@@ -4,10 +4,6 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using sybevan.BaseForms;
-using sybevan.Datas;
-using sybevan.DBConnection;
-using sybevan.Repository;
-using sybevan.Services;
 
 namespace lanlerix.form
 {

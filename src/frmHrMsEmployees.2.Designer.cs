@@ -8,8 +8,6 @@ using sybevan;
 using System.Diagnostics;
 using sbobjProcess = System.Diagnostics.Process;
 using sbobjStartInfo = System.Diagnostics.ProcessStartInfo;
-using sybevan._bxGlobal;
-using sybevan._bxRTF;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 

@@ -1,22 +1,20 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Configuration;
+using System.Data;
+using System.IO;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraBars;
 using sybevan.BaseForms;
-using sybevan.Data;
-using sm.TypeDef;
-using sm.Lib;
 using MySql.Data.MySqlClient;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraTab;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Card;
-using lanlerix.embeded;
 
 namespace lanlerix.form
 {
@@ -1072,6 +1070,217 @@ namespace lanlerix.form
             this.repositoryItemGridLookUpEdit2.AutoHeight = false;
             this.repositoryItemGridLookUpEdit2.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+        }
+
+        public frmHrMsEmployees()
+        {
+            InitializeComponent();
+            // Mono drops the DataMember of a BindingSource given a parent BindingSource that is still
+            // initialising, so the detail lists are bound to their relations again.
+            hrFamilyBindingSource.DataMember = "HrFamily";
+            hrCardBindingSource.DataMember = "HrCard";
+            hrContactBindingSource.DataMember = "HrContact";
+            hrEducationBindingSource.DataMember = "HrEducation";
+            hrExperienceBindingSource.DataMember = "HrExperience";
+            hrExperienceHrMsEmployeesBindingSource.DataMember = "HrExperience";
+        }
+
+        private object propinsiOnPopUp;
+
+        private DataRowView CurrentEmployee
+        {
+            get { return (DataRowView)HrMsEmployeesBindingSource.Current; }
+        }
+
+        protected override void SaveParent()
+        {
+            HrMsEmployeesTableAdapter.Update(hrDS.HrMsEmployees);
+        }
+
+        private void frmHrMsEmployees_Load(object sender, EventArgs e)
+        {
+            ListHrMsMaritalTableAdapter.Fill(hrDS.ListHrMsMarital);
+            ListSysUnitTableAdapter.Fill(hrDS.ListSysUnit);
+            ListHrMsDeptTableAdapter.Fill(hrDS.ListHrMsDept);
+            ListHrMsJobTitleTableAdapter.Fill(hrDS.ListHrMsJobTitle);
+            ListHrMsStatusTableAdapter.Fill(hrDS.ListHrMsStatus);
+            ListHrMsTerminateTableAdapter.Fill(hrDS.ListHrMsTerminate);
+            listHrMsTeamTableAdapter.Fill(hrDS.ListHrMsTeam);
+            listHrMsReligionTableAdapter.Fill(hrDS.ListHrMsReligion);
+            listSyPostcodeProvTableAdapter.Fill(hrDS.ListSyPostcodeProv);
+            listHrMsCardTableAdapter.Fill(hrDS.ListHrMsCard);
+            listHrMsFamilyTableAdapter.Fill(hrDS.ListHrMsFamily);
+            listHrMsContactTableAdapter.Fill(hrDS.ListHrMsContact);
+            HrMsEmployeesTableAdapter.Fill(hrDS.HrMsEmployees);
+            hrFamilyTableAdapter.Fill(hrDS.HrFamily);
+            hrCardTableAdapter.Fill(hrDS.HrCard);
+            hrContactTableAdapter.Fill(hrDS.HrContact);
+            hrEducationTableAdapter.Fill(hrDS.HrEducation);
+            hrExperienceTableAdapter.Fill(hrDS.HrExperience);
+            report_toMWGridLookUpEdit.Properties.DataSource = hrDS.HrMsEmployees;
+            report_toMWGridLookUpEdit.Properties.ValueMember = "emp_id";
+            report_toMWGridLookUpEdit.Properties.DisplayMember = "firstname";
+        }
+
+        private void frmHrMsEmployees_Shown(object sender, EventArgs e)
+        {
+            cbotype_EditValueChanged(cbotype, EventArgs.Empty);
+        }
+
+        private void HrMsEmployeesBindingSource_PositionChanged(object sender, EventArgs e)
+        {
+            // Without employees (as while InitializeComponent runs) there are no rows to filter.
+            if (HrMsEmployeesBindingSource.Count == 0) return;
+            cbotype_EditValueChanged(cbotype, EventArgs.Empty);
+        }
+
+        private void splitContainer_Panel2_Enter(object sender, EventArgs e)
+        {
+            EditRecord();
+        }
+
+        private void emp_idTextEdit_TextChanged(object sender, EventArgs e)
+        {
+            string file = Path.Combine(ConfigurationManager.AppSettings["PhotoFolder"], emp_idTextEdit.Text + ".jpg");
+            pictureEdit1.Image = emp_idTextEdit.Text.Length > 0 && File.Exists(file) ? Image.FromFile(file) : null;
+        }
+
+        private void dept_idComboBoxEdit_EditValueChanging(object sender, ChangingEventArgs e)
+        {
+            if (Equals(e.OldValue, e.NewValue)) return;
+            CurrentEmployee["jobtitle_id"] = DBNull.Value;
+            CurrentEmployee["team_id"] = DBNull.Value;
+            HrMsEmployeesBindingSource.ResetCurrentItem();
+        }
+
+        private string DeptFilter()
+        {
+            object dept = CurrentEmployee["dept_id"];
+            return dept is DBNull ? "dept_id IS NULL" : "dept_id = " + dept;
+        }
+
+        private void jobtitle_idComboBoxEdit_QueryPopUp(object sender, CancelEventArgs e)
+        {
+            ListHrMsJobTitleBindingSource.Filter = DeptFilter();
+        }
+
+        private void jobtitle_idComboBoxEdit_Closed(object sender, ClosedEventArgs e)
+        {
+            ListHrMsJobTitleBindingSource.RemoveFilter();
+        }
+
+        private void team_idTextEdit_QueryPopUp(object sender, CancelEventArgs e)
+        {
+            listHrMsTeamBindingSource.Filter = DeptFilter();
+        }
+
+        private void team_idTextEdit_Closed(object sender, ClosedEventArgs e)
+        {
+            listHrMsTeamBindingSource.RemoveFilter();
+        }
+
+        private void dept_acc_idMWGridLookUpEdit_QueryPopUp(object sender, CancelEventArgs e)
+        {
+            ListHrMsDeptBindingSource.Filter = "dept_acc_id IS NOT NULL AND dept_acc_id <> ''";
+        }
+
+        private void dept_acc_idMWGridLookUpEdit_Closed(object sender, ClosedEventArgs e)
+        {
+            ListHrMsDeptBindingSource.RemoveFilter();
+        }
+
+        private void propinsiMWGridLookUpEdit_QueryPopUp(object sender, CancelEventArgs e)
+        {
+            propinsiOnPopUp = propinsiMWGridLookUpEdit.EditValue;
+        }
+
+        private void propinsiMWGridLookUpEdit_Closed(object sender, ClosedEventArgs e)
+        {
+            if (Equals(Convert.ToString(propinsiOnPopUp), Convert.ToString(propinsiMWGridLookUpEdit.EditValue))) return;
+            foreach (string column in new[] { "kelurahan", "kecamatan", "kabupaten_prefix", "kabupaten", "postcode" })
+                CurrentEmployee[column] = DBNull.Value;
+            HrMsEmployeesBindingSource.ResetCurrentItem();
+        }
+
+        private void kelurahanMWGridLookUpEdit_QueryPopUp(object sender, CancelEventArgs e)
+        {
+            listSyPostcodeByTableAdapter.Fill(hrDS.ListSyPostcodeBy, Convert.ToString(CurrentEmployee["propinsi"]));
+        }
+
+        private void kelurahanMWGridLookUpEdit_Closed(object sender, ClosedEventArgs e)
+        {
+            DataRowView postcode = kelurahanMWGridLookUpEdit.GetSelectedDataRow() as DataRowView;
+            if (e.CloseMode != PopupCloseMode.Normal || postcode == null) return;
+            CurrentEmployee["kecamatan"] = postcode["kecamatan"];
+            CurrentEmployee["kabupaten_prefix"] = postcode["prefix"];
+            CurrentEmployee["kabupaten"] = postcode["kabupaten"];
+            CurrentEmployee["postcode"] = postcode["kodepos"];
+            HrMsEmployeesBindingSource.ResetCurrentItem();
+        }
+
+        private void kelurahanMWGridLookUpEdit_CustomDisplayText(object sender, CustomDisplayTextEventArgs e)
+        {
+            if (string.IsNullOrEmpty(e.DisplayText)) e.DisplayText = Convert.ToString(e.Value);
+        }
+
+        private void cbotype_EditValueChanged(object sender, EventArgs e)
+        {
+            hrEducationBindingSource.Filter = "type = '" + cbotype.EditValue + "'";
+        }
+
+        private void gridViewEducation_InitNewRow(object sender, InitNewRowEventArgs e)
+        {
+            gridViewEducation.SetRowCellValue(e.RowHandle, coltype, cbotype.EditValue);
+        }
+
+        private void gridControlFamily_MyUpdateEvent(object sender, EventArgs e)
+        {
+            hrFamilyTableAdapter.Update(hrDS.HrFamily);
+        }
+
+        private void gridControlFamily_MyRejectEvent(object sender, EventArgs e)
+        {
+            hrDS.HrFamily.RejectChanges();
+        }
+
+        private void gridControlCard_MyUpdateEvent(object sender, EventArgs e)
+        {
+            hrCardTableAdapter.Update(hrDS.HrCard);
+        }
+
+        private void gridControlCard_MyRejectEvent(object sender, EventArgs e)
+        {
+            hrDS.HrCard.RejectChanges();
+        }
+
+        private void gridControlContact_MyUpdateEvent(object sender, EventArgs e)
+        {
+            hrContactTableAdapter.Update(hrDS.HrContact);
+        }
+
+        private void gridControlContact_MyRejectEvent(object sender, EventArgs e)
+        {
+            hrDS.HrContact.RejectChanges();
+        }
+
+        private void gridControlEducation_MyUpdateEvent(object sender, EventArgs e)
+        {
+            hrEducationTableAdapter.Update(hrDS.HrEducation);
+        }
+
+        private void gridControlEducation_MyRejectEvent(object sender, EventArgs e)
+        {
+            hrDS.HrEducation.RejectChanges();
+        }
+
+        private void gridControlExprerience_MyUpdateEvent(object sender, EventArgs e)
+        {
+            hrExperienceTableAdapter.Update(hrDS.HrExperience);
+        }
+
+        private void gridControlExprerience_MyRejectEvent(object sender, EventArgs e)
+        {
+            hrDS.HrExperience.RejectChanges();
         }
     }
 }
