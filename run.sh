@@ -12,6 +12,7 @@ command -v xauth >/dev/null || need+=(xauth)
 command -v mysqld >/dev/null || need+=(mariadb-server)
 command -v cupsd >/dev/null || need+=(cups)
 [ -e /usr/lib/cups/backend/cups-pdf ] || need+=(printer-driver-cups-pdf)
+command -v pdftotext >/dev/null || need+=(poppler-utils)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -q
   DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"

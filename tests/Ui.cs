@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using lanlerix.form;
@@ -35,6 +37,29 @@ namespace lanlerix.Tests
                 if (field != null) return (T)field.GetValue(Form);
             }
             throw new ArgumentException(name);
+        }
+
+        /// <summary>Presses one of the base form's buttons.</summary>
+        public void Click(string button) => Get<Button>(button).PerformClick();
+
+        /// <summary>Runs an action that opens modal windows; each is handed to onDialog (when given), then closed.</summary>
+        public List<Form> WithDialogs(Action action, Action<Form> onDialog = null)
+        {
+            var seen = new List<Form>();
+            var timer = new Timer { Interval = 300 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f != Form && !seen.Contains(f)).ToList())
+                {
+                    seen.Add(dialog);
+                    onDialog?.Invoke(dialog);
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            try { action(); } finally { timer.Stop(); }
+            Pump();
+            return seen;
         }
 
         public void Dispose()

@@ -35,6 +35,12 @@ namespace lanlerix.DataSets.hrDSTableAdapters
             {
                 var adapter = new MySqlDataAdapter(selectSql, connection);
                 new MySqlCommandBuilder(adapter);
+                // An inserted row takes the key the database generated (and hands it on to its related rows).
+                DataColumn key = table.PrimaryKey.Length == 1 && table.PrimaryKey[0].AutoIncrement ? table.PrimaryKey[0] : null;
+                adapter.RowUpdated += (s, e) =>
+                {
+                    if (key != null && e.StatementType == StatementType.Insert && e.Errors == null) e.Row[key] = e.Command.LastInsertedId;
+                };
                 return adapter.Update(table);
             }
         }

@@ -31,7 +31,6 @@ namespace DevExpress.XtraGrid
         {
             grid = CreateListGrid(null);
             grid.Dock = DockStyle.Fill;
-            grid.UserAddedRow += (s, e) => (mainView as GridView)?.RaiseInitNewRow(e.Row.Index - 1);
             EmbeddedNavigator = new ControlNavigator { Dock = DockStyle.Bottom, NavigatableControl = this, Visible = false };
             Controls.Add(grid);
             Controls.Add(EmbeddedNavigator);
@@ -57,7 +56,6 @@ namespace DevExpress.XtraGrid
             bool editable = view != null && view.OptionsBehavior.Editable;
             AddColumns(grid, view, editable);
             grid.ReadOnly = !editable;
-            grid.AllowUserToAddRows = editable && view.OptionsView.NewItemRowPosition != NewItemRowPosition.None;
             grid.SelectionMode = editable ? DataGridViewSelectionMode.CellSelect : DataGridViewSelectionMode.FullRowSelect;
         }
 
@@ -101,14 +99,22 @@ namespace DevExpress.XtraGrid
             List<GridColumn> columns = view.VisibleColumns.ToList();
             int next = 0;
             var document = new PrintDocument { DocumentName = FindForm()?.Text ?? Name };
+            document.DefaultPageSettings.Landscape = columns.Sum(c => Math.Max(c.Width, 75)) > document.DefaultPageSettings.Bounds.Width;
             document.BeginPrint += (s, e) => next = 0;
             document.PrintPage += (s, e) =>
             {
                 Graphics g = e.Graphics;
+                float fontScale = 1f;
+                if (!document.PrintController.IsPreview)
+                {
+                    // Mono's printer graphics takes the page's hundredths of an inch for points.
+                    g.ScaleTransform(0.72f, 0.72f);
+                    fontScale = 1 / 0.72f;
+                }
                 RectangleF page = e.MarginBounds;
                 float scale = Math.Min(1f, page.Width / columns.Sum(c => (float)Math.Max(c.Width, 75)));
-                float lineHeight = Font.GetHeight(g) * scale + 4;
-                using (var font = new Font(Font.FontFamily, Font.Size * scale))
+                float lineHeight = Font.GetHeight(100) * scale + 4;
+                using (var font = new Font(Font.FontFamily, Font.Size * scale * fontScale))
                 using (var bold = new Font(font, FontStyle.Bold))
                 {
                     Action<Func<GridColumn, string>, Font> line = (text, f) =>
@@ -117,7 +123,9 @@ namespace DevExpress.XtraGrid
                         foreach (GridColumn c in columns)
                         {
                             float w = Math.Max(c.Width, 75) * scale;
-                            g.DrawString(text(c), f, Brushes.Black, new RectangleF(x, page.Top, w - 2, lineHeight));
+                            string t = text(c);
+                            while (t.Length > 0 && g.MeasureString(t, f).Width / fontScale > w) t = t.Substring(0, t.Length - 1);
+                            g.DrawString(t, f, Brushes.Black, x, page.Top);   // Mono prints no text drawn into a rectangle
                             x += w;
                         }
                         page.Y += lineHeight;
