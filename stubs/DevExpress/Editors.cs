@@ -253,6 +253,7 @@ namespace DevExpress.XtraEditors
             QueryPopUp?.Invoke(this, e);
             if (e.Cancel) return;
             popupGrid = XtraGrid.GridControl.CreateListGrid(Properties.View);
+            popupGrid.BindingContext = BindingContext;
             popupGrid.DataSource = Properties.DataSource;
             popupGrid.Size = new Size(Math.Max(Width, Properties.PopupFormMinSize.Width), 220);
             popupGrid.CellDoubleClick += (s, a) => ClosePopup();
