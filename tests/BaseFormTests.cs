@@ -57,6 +57,7 @@ namespace lanlerix.Tests
                 Assert.False(ui.Form.IsEditing);
                 var row = (DataRowView)ui.Get<BindingSource>("HrMsEmployeesBindingSource").Current;
                 Assert.Equal(3, row["emp_id"]);
+                Assert.Equal("3", ui.Get<TextEdit>("emp_idTextEdit").Text);
                 Assert.Equal("Salim", Db.Scalar("SELECT lastname FROM hr_ms_employees WHERE emp_id = 3 AND firstname = 'Agus'"));
             }
         }

@@ -42,6 +42,41 @@ namespace lanlerix.Tests
         /// <summary>Presses one of the base form's buttons.</summary>
         public void Click(string button) => Get<Button>(button).PerformClick();
 
+        /// <summary>Shows a tab of the details and returns the grid of one of its detail lists.</summary>
+        public DevExpress.XtraGrid.GridControl Grid(int tab, string name)
+        {
+            Get<TabControl>("xtraTab").SelectedIndex = tab;
+            Pump();
+            return Get<DevExpress.XtraGrid.GridControl>(name);
+        }
+
+        /// <summary>Presses a button of a grid's navigator.</summary>
+        public static void Press(DevExpress.XtraGrid.GridControl grid, Func<DevExpress.XtraEditors.NavigatorButtons, DevExpress.XtraEditors.NavigatorButton> button)
+        {
+            grid.EmbeddedNavigator.Buttons.DoClick(button(grid.EmbeddedNavigator.Buttons));
+            Pump();
+        }
+
+        /// <summary>Types into the cell of a grid row under a column caption (choosing by name in a lookup).</summary>
+        public static void Type(DevExpress.XtraGrid.GridControl grid, int row, string caption, string text)
+        {
+            var cells = (DataGridView)grid.Controls[0];
+            cells.CurrentCell = cells.Rows[row].Cells[cells.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index];
+            cells.BeginEdit(true);
+            if (cells.EditingControl is ComboBox combo) combo.SelectedIndex = combo.FindStringExact(text);
+            else cells.EditingControl.Text = text;
+            cells.EndEdit();
+        }
+
+        /// <summary>What a grid row shows under a column caption.</summary>
+        public static string Shown(DevExpress.XtraGrid.GridControl grid, int row, string caption)
+        {
+            var cells = (DataGridView)grid.Controls[0];
+            return Convert.ToString(cells.Rows[row].Cells[cells.Columns.Cast<DataGridViewColumn>().Single(c => c.HeaderText == caption).Index].FormattedValue);
+        }
+
+        public static int RowCount(DevExpress.XtraGrid.GridControl grid) => ((DataGridView)grid.Controls[0]).Rows.Count;
+
         /// <summary>Runs an action that opens modal windows; each is handed to onDialog (when given), then closed.</summary>
         public List<Form> WithDialogs(Action action, Action<Form> onDialog = null)
         {

@@ -115,6 +115,7 @@ namespace sybevan.BaseForms
                 Validate();
                 _bindingSourceParent.EndEdit();
                 SaveParent();
+                _bindingSourceParent.ResetBindings(false);   // shows (and relates the details to) what the database generated
             }
             catch (Exception ex)
             {

@@ -36,7 +36,24 @@ namespace DevExpress.XtraGrid
             Controls.Add(EmbeddedNavigator);
         }
 
-        public object DataSource { get => grid.DataSource; set => grid.DataSource = value; }
+        public object DataSource
+        {
+            get => grid.DataSource;
+            set
+            {
+                grid.DataSource = value;
+                if (!(value is BindingSource source)) return;
+                // The grid binds again when the BindingSource comes to hand on a list of another kind (a
+                // relation's rows once its parent has rows), so that its columns read that list's fields.
+                Type boundList = null;
+                source.ListChanged += (s, e) =>
+                {
+                    if (source.List?.GetType() == boundList) return;
+                    boundList = source.List?.GetType();
+                    Rebind();
+                };
+            }
+        }
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public ControlNavigator EmbeddedNavigator { get; }
@@ -61,6 +78,14 @@ namespace DevExpress.XtraGrid
 
         BindingSource Source => DataSource as BindingSource;
 
+        void Rebind()
+        {
+            object dataSource = grid.DataSource;
+            grid.DataSource = null;
+            grid.DataSource = dataSource;
+        }
+
+
         public virtual void DoAction(NavigatorButtonType type)
         {
             BindingSource source = Source;
@@ -84,6 +109,7 @@ namespace DevExpress.XtraGrid
                 case NavigatorButtonType.EndEdit: grid.EndEdit(); source.EndEdit(); break;
                 case NavigatorButtonType.CancelEdit: grid.CancelEdit(); source.CancelEdit(); break;
             }
+            if (grid.Rows.Count != source.Count) Rebind();   // a committed new row can stand in the grid twice
         }
 
         /// <summary>Shows the visible columns and the rows' display texts in a print preview, which prints.</summary>
@@ -157,16 +183,6 @@ namespace DevExpress.XtraGrid
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit check ? (object)check.IsChecked(e.Value) : c.GetDisplayText(e.Value);
                 e.FormattingApplied = true;
             };
-            grid.CellParsing += (s, e) =>
-            {
-                if (!(grid.Columns[e.ColumnIndex].Tag is GridColumn c) || !(e.Value is string text) || c.ColumnEdit is RepositoryItemLookUpEditBase) return;
-                FormatInfo format = c.ColumnEdit != null && !c.ColumnEdit.EditFormat.IsEmpty ? c.ColumnEdit.EditFormat : c.DisplayFormat;
-                if (text.Length == 0) e.Value = DBNull.Value;
-                else if (e.DesiredType == typeof(DateTime) && DateTime.TryParseExact(text, format.IsEmpty ? "d" : format.FormatString, null, DateTimeStyles.None, out DateTime d)) e.Value = d;
-                else if (e.DesiredType != typeof(string) && e.DesiredType != typeof(DateTime) && decimal.TryParse(text, NumberStyles.Any, null, out decimal n)) e.Value = Convert.ChangeType(n, e.DesiredType);
-                else return;
-                e.ParsingApplied = true;
-            };
             AddColumns(grid, view, false);
             return grid;
         }
@@ -184,11 +200,12 @@ namespace DevExpress.XtraGrid
                 else if (c.ColumnEdit is RepositoryItemLookUpEditBase lookup && editable)
                     column = new DataGridViewComboBoxColumn
                     {
+                        CellTemplate = new LookupCell(),
                         DataSource = lookup.DataSource is BindingSource bs && bs.List is DataView dv ? new DataView(dv.Table) : lookup.DataSource,
                         ValueMember = lookup.ValueMember, DisplayMember = lookup.DisplayMember
                     };
                 else
-                    column = new DataGridViewTextBoxColumn();
+                    column = new DataGridViewTextBoxColumn { CellTemplate = new EditCell() };
                 column.DataPropertyName = c.FieldName;
                 column.HeaderText = c.GetCaption();
                 column.Width = c.Width > 0 ? c.Width : 75;
@@ -201,6 +218,27 @@ namespace DevExpress.XtraGrid
 
 namespace DevExpress.XtraGrid
 {
+    /// <summary>A cell whose typed text is read the way its column shows values.</summary>
+    class EditCell : DataGridViewTextBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+            Parse(this, formattedValue);
+
+        internal static object Parse(DataGridViewCell cell, object formattedValue)
+        {
+            var column = (GridColumn)cell.OwningColumn.Tag;
+            object row = cell.DataGridView.Rows[cell.RowIndex].DataBoundItem;
+            return column.ParseText(Convert.ToString(formattedValue), TypeDescriptor.GetProperties(row)[column.FieldName].PropertyType);
+        }
+    }
+
+    /// <summary>A lookup cell: the chosen name is stored as its ValueMember.</summary>
+    class LookupCell : DataGridViewComboBoxCell
+    {
+        public override object ParseFormattedValue(object formattedValue, DataGridViewCellStyle cellStyle, TypeConverter formattedValueTypeConverter, TypeConverter valueTypeConverter) =>
+            EditCell.Parse(this, formattedValue);
+    }
+
     /// <summary>A check box cell over ValueChecked / ValueUnchecked values (painted from their bool).</summary>
     class CheckCell : DataGridViewCheckBoxCell
     {
@@ -228,6 +266,21 @@ namespace DevExpress.XtraGrid.Columns
             if (!string.IsNullOrEmpty(Caption)) return Caption;
             string text = FieldName.Replace('_', ' ');
             return text.Length == 0 ? text : char.ToUpper(text[0]) + text.Substring(1);
+        }
+
+        /// <summary>The value of a text typed into the column: a lookup's name, a formatted date or number.</summary>
+        public object ParseText(string text, Type type)
+        {
+            if (text.Length == 0) return DBNull.Value;
+            if (ColumnEdit is RepositoryItemLookUpEditBase lookup)
+            {
+                foreach (object row in DataHelper.AllRows(lookup.DataSource))
+                    if (Convert.ToString(DataHelper.GetValue(row, lookup.DisplayMember)) == text) return DataHelper.GetValue(row, lookup.ValueMember);
+                throw new FormatException(text);
+            }
+            FormatInfo format = ColumnEdit != null && !ColumnEdit.EditFormat.IsEmpty ? ColumnEdit.EditFormat : DisplayFormat;
+            if (type == typeof(DateTime)) return DateTime.ParseExact(text, format.IsEmpty ? "d" : format.FormatString, null);
+            return type == typeof(string) ? text : Convert.ChangeType(decimal.Parse(text, NumberStyles.Any), type);
         }
 
         public string GetDisplayText(object value) =>
