@@ -36,10 +36,12 @@ lpoptions -d PDF >/dev/null
 case "${1:-test}" in
   test)
     dotnet build tests -nologo -v q
-    xvfb-run -a dotnet test tests --no-build -nologo ;;
+    LANG=C.UTF-8 xvfb-run -a dotnet test tests --no-build -nologo ;;
   start)
     dotnet build src -nologo -v q
-    if [ -n "${DISPLAY:-}" ]; then mono src/bin/Debug/net48/lanlerix.exe
-    else xvfb-run -a mono src/bin/Debug/net48/lanlerix.exe; fi ;;
+    cd src/bin/Debug/net48   # the photo folder of App.config is relative to here
+    export LANG=id_ID.UTF-8  # Indonesian dates (dd/MM/yyyy) and numbers, as the window's users have them
+    if [ -n "${DISPLAY:-}" ]; then mono lanlerix.exe
+    else xvfb-run -a mono lanlerix.exe; fi ;;
   *) echo "usage: $0 test|start" >&2; exit 2 ;;
 esac

@@ -103,16 +103,15 @@ namespace lanlerix.Tests
                 int pages = 0;
                 var dialogs = ui.WithDialogs(ui.Form.PrintRecord, dialog =>
                 {
-                    if (!(dialog is PrintPreviewDialog)) return;
-                    PrintDocument document = ((PrintPreviewDialog)dialog).Document;
+                    if (dialog.Text != "Print Preview") return;
+                    PrintDocument document = dialog.Controls.OfType<PrintPreviewControl>().Single().Document;
                     var preview = new PreviewPrintController();
                     document.PrintController = preview;
                     document.Print();
                     pages = preview.GetPreviewPageInfo().Length;
-                    document.PrintController = new StandardPrintController();
-                    document.Print();
+                    dialog.Controls.OfType<Button>().Single(b => b.Text == "Print").PerformClick();
                 });
-                Assert.Contains(dialogs, dialog => dialog is PrintPreviewDialog);
+                Assert.Contains(dialogs, dialog => dialog.Text == "Print Preview");
                 Assert.Equal(1, pages);
                 string pdf = null;
                 for (int i = 0; i < 60 && pdf == null; i++, Thread.Sleep(500))

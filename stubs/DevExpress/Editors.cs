@@ -280,7 +280,6 @@ namespace DevExpress.XtraEditors
             object row = popupGrid.CurrentRow?.DataBoundItem;
             closing.Close();
             popupGrid.DataSource = null;
-            closing.Dispose();
             if (accept && row != null)
             {
                 selectedRow = row;

@@ -115,8 +115,19 @@ namespace DevExpress.XtraGrid
         /// <summary>Shows the visible columns and the rows' display texts in a print preview, which prints.</summary>
         public void ShowPrintPreview()
         {
-            using (var dialog = new PrintPreviewDialog { Document = CreatePrintDocument(), Width = 900, Height = 650 })
+            PrintDocument document = CreatePrintDocument();
+            var print = new Button { Text = "Print", Dock = DockStyle.Top };   // Mono's PrintPreviewDialog does not print
+            print.Click += (s, e) =>
+            {
+                document.PrintController = new StandardPrintController();   // the preview left its own in place
+                document.Print();
+            };
+            using (var dialog = new Form { Text = "Print Preview", Width = 900, Height = 650 })
+            {
+                dialog.Controls.Add(new PrintPreviewControl { Document = document, Dock = DockStyle.Fill });
+                dialog.Controls.Add(print);
                 dialog.ShowDialog(FindForm());
+            }
         }
 
         PrintDocument CreatePrintDocument()
@@ -125,7 +136,6 @@ namespace DevExpress.XtraGrid
             List<GridColumn> columns = view.VisibleColumns.ToList();
             int next = 0;
             var document = new PrintDocument { DocumentName = FindForm()?.Text ?? Name };
-            document.DefaultPageSettings.Landscape = columns.Sum(c => Math.Max(c.Width, 75)) > document.DefaultPageSettings.Bounds.Width;
             document.BeginPrint += (s, e) => next = 0;
             document.PrintPage += (s, e) =>
             {
@@ -192,6 +202,7 @@ namespace DevExpress.XtraGrid
             grid.Columns.Clear();
             List<GridColumn> columns = view?.VisibleColumns.ToList() ?? new List<GridColumn>();
             grid.AutoGenerateColumns = columns.Count == 0;
+            grid.AutoSizeColumnsMode = view == null || view.OptionsView.ColumnAutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
             foreach (GridColumn c in columns)
             {
                 DataGridViewColumn column;
@@ -209,6 +220,7 @@ namespace DevExpress.XtraGrid
                 column.DataPropertyName = c.FieldName;
                 column.HeaderText = c.GetCaption();
                 column.Width = c.Width > 0 ? c.Width : 75;
+                column.FillWeight = column.Width;
                 column.Tag = c;
                 grid.Columns.Add(column);
             }
