@@ -244,8 +244,6 @@ namespace DevExpress.XtraEditors
         public event CancelEventHandler QueryPopUp;
         public event ClosedEventHandler Closed;
 
-        public bool IsPopupOpen => popup != null;
-
         public void ShowPopup()
         {
             if (popup != null || Properties.ReadOnly) return;

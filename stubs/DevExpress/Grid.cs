@@ -54,6 +54,7 @@ namespace DevExpress.XtraGrid
                 };
             }
         }
+
         public List<RepositoryItem> RepositoryItems { get; } = new List<RepositoryItem>();
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public ControlNavigator EmbeddedNavigator { get; }
