@@ -40,7 +40,7 @@ namespace sybevan.BaseForms
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Right, AutoSize = true, WrapContents = false };
             newButton = AddButton(buttons, "New", NewRecord);
             editButton = AddButton(buttons, "Edit", EditRecord);
-            saveButton = AddButton(buttons, "Save", () => SaveRecord());
+            saveButton = AddButton(buttons, "Save", SaveRecord);
             cancelButton = AddButton(buttons, "Cancel", CancelRecord);
             deleteButton = AddButton(buttons, "Delete", DeleteRecord);
             printButton = AddButton(buttons, "Print", () => popupMenuPrint.ShowPopup(printButton.PointToScreen(new Point(0, printButton.Height))));
@@ -108,7 +108,7 @@ namespace sybevan.BaseForms
         }
 
         /// <summary>Ends the edits and saves them; when refused, says why and keeps the details open.</summary>
-        public bool SaveRecord()
+        public void SaveRecord()
         {
             try
             {
@@ -120,10 +120,9 @@ namespace sybevan.BaseForms
             catch (Exception ex)
             {
                 MessageBox.Show(this, ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
-                return false;
+                return;
             }
             SetEditing(false);
-            return true;
         }
 
         /// <summary>Saves _DataTableParent to the database.</summary>
