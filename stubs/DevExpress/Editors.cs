@@ -52,16 +52,15 @@ namespace DevExpress.XtraEditors
         public event CustomDisplayTextEventHandler CustomDisplayText;
 
         /// <summary>A value the user chose: EditValueChanging may refuse it; else it is written back.</summary>
-        protected bool ChangeValueByUser(object value)
+        protected void ChangeValueByUser(object value)
         {
-            if (DataHelper.SameValue(editValue, value)) return true;
+            if (DataHelper.SameValue(editValue, value)) return;
             var e = new ChangingEventArgs(editValue, value);
             EditValueChanging?.Invoke(this, e);
-            if (e.Cancel) { RefreshDisplay(); return false; }
+            if (e.Cancel) { RefreshDisplay(); return; }
             EditValue = value;
             foreach (Binding b in DataBindings)
                 if (b.PropertyName == "EditValue" && b.IsBinding) b.WriteValue();
-            return true;
         }
 
         public string GetDisplayText()
@@ -132,7 +131,7 @@ namespace DevExpress.XtraEditors
                 var calendar = new MonthCalendar { MaxSelectionCount = 1 };
                 var drop = new ToolStripDropDown();
                 drop.Items.Add(new ToolStripControlHost(calendar));
-                calendar.DateSelected += (o, a) => { drop.Close(); ChangeValueByUser(a.Start); RefreshDisplay(); };
+                calendar.DateSelected += (o, a) => { drop.Close(); ChangeValueByUser(a.Start); };
                 drop.Show(this, new Point(0, Height));
             };
             box.Leave += (s, e) => RefreshDisplay();

@@ -86,7 +86,6 @@ namespace DevExpress.XtraGrid
             grid.DataSource = dataSource;
         }
 
-
         public virtual void DoAction(NavigatorButtonType type)
         {
             BindingSource source = Source;
