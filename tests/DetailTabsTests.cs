@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
@@ -170,6 +171,26 @@ namespace lanlerix.Tests
                 Ui.Type(contacts, 0, "Ket", "0813");
                 Ui.Press(contacts, b => b.EndEdit);
                 Assert.Equal("3,0813", Rows("hr_contact", "emp_id, remark"));
+            }
+        }
+
+        [Fact]
+        public void RefusedRowIsShownAndKeptUntilCancelled()
+        {
+            using (var ui = new Ui())
+            {
+                ui.Click("editButton");
+                GridControl family = ui.Grid(1, "gridControlFamily");
+                Ui.Press(family, b => b.Append);
+                Ui.Type(family, 0, "Nama", "Ani");
+                Ui.Type(family, 0, "Nomor Kontak", new string('9', 41));
+                Button ok = family.EmbeddedNavigator.Controls.OfType<Button>().Single(b => b.Text == "OK");
+                Assert.Equal("Employees", Assert.Single(ui.WithDialogs(ok.PerformClick)).Text);
+                Assert.True(ui.Form.Visible);
+                Assert.Equal("Ani", Ui.Shown(family, 0, "Nama"));
+                Ui.Press(family, b => b.CancelEdit);
+                Assert.Equal(0, Ui.RowCount(family));
+                Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM hr_family"));
             }
         }
     }

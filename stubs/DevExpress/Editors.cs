@@ -382,7 +382,14 @@ namespace DevExpress.XtraEditors
             foreach (NavigatorButton button in Buttons.All)
             {
                 NavigatorButton b = button;
-                b.Control.Click += (s, e) => Buttons.DoClick(b);
+                b.Control.Click += (s, e) =>
+                {
+                    try { Buttons.DoClick(b); }
+                    catch (Exception ex)   // a refused row: shown, as .NET shows what escapes a click, and kept for correction
+                    {
+                        MessageBox.Show(FindForm(), ex.Message, FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                };
                 Controls.Add(b.Control);
             }
         }
