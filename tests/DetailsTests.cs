@@ -173,19 +173,25 @@ namespace lanlerix.Tests
             string folder = Path.GetFullPath(ConfigurationManager.AppSettings["PhotoFolder"]);
             Directory.CreateDirectory(folder);
             using (var photo = new Bitmap(30, 40)) photo.Save(Path.Combine(folder, "1.jpg"), ImageFormat.Jpeg);
+            using (var photo = new Bitmap(50, 60)) photo.Save(Path.Combine(folder, "2.jpg"), ImageFormat.Jpeg);
             try
             {
                 using (var ui = new Ui())
                 {
                     var picture = ui.Get<PictureEdit>("pictureEdit1");
+                    var employees = ui.Get<BindingSource>("HrMsEmployeesBindingSource");
                     Assert.Equal(new Size(30, 40), picture.Image.Size);
-                    ui.Get<BindingSource>("HrMsEmployeesBindingSource").Position = 1;
+                    employees.Position = 1;
+                    Assert.Equal(new Size(50, 60), picture.Image.Size);
+                    File.Delete(Path.Combine(folder, "1.jpg"));
+                    employees.Position = 0;
                     Assert.Null(picture.Image);
                 }
             }
             finally
             {
                 File.Delete(Path.Combine(folder, "1.jpg"));
+                File.Delete(Path.Combine(folder, "2.jpg"));
             }
         }
     }

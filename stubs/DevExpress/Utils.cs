@@ -43,7 +43,7 @@ namespace DevExpress.Utils
         public static bool SameValue(object a, object b)
         {
             if (IsNull(a) || IsNull(b)) return IsNull(a) && IsNull(b);
-            return Equals(a, b) || Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
+            return Equals(a, b) || a is IConvertible && b is IConvertible && Convert.ToString(a, CultureInfo.InvariantCulture) == Convert.ToString(b, CultureInfo.InvariantCulture);
         }
 
         public static object GetValue(object row, string member)
