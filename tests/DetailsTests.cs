@@ -37,6 +37,9 @@ namespace lanlerix.Tests
                 Choose(kelurahan, "kodepos", "10120");
                 Assert.Equal("Kebon Kelapa", kelurahan.Text);
                 Assert.Equal("10120", ui.Get<TextEdit>("postcodeTextEdit").Text);
+                kelurahan.ShowPopup();   // the list is loaded anew, and closed without a choice
+                kelurahan.CancelPopup();
+                Assert.Equal("Kebon Kelapa", kelurahan.Text);
                 ui.Click("saveButton");
                 Assert.Equal("Kebon Kelapa", Saved("kelurahan", 1));
                 Assert.Equal("Gambir", Saved("kecamatan", 1));

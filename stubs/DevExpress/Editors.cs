@@ -249,6 +249,7 @@ namespace DevExpress.XtraEditors
             var e = new CancelEventArgs();
             QueryPopUp?.Invoke(this, e);
             if (e.Cancel) return;
+            selectedRow = null;   // QueryPopUp may have loaded the list anew
             popupGrid = XtraGrid.GridControl.CreateListGrid(Properties.View);
             popupGrid.BindingContext = BindingContext;
             popupGrid.DataSource = Properties.DataSource;
@@ -285,7 +286,7 @@ namespace DevExpress.XtraEditors
             Closed?.Invoke(this, new ClosedEventArgs(accept && row != null ? PopupCloseMode.Normal : PopupCloseMode.Cancel));
         }
 
-        /// <summary>The DataSource row of the current EditValue (the one chosen in the popup first).</summary>
+        /// <summary>The DataSource row of the current EditValue (the one chosen in the last popup first).</summary>
         public object GetSelectedDataRow()
         {
             if (selectedRow != null && DataHelper.SameValue(DataHelper.GetValue(selectedRow, Properties.ValueMember), EditValue)) return selectedRow;
