@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using sbobjFile=System.Diagnostics.Process;
 using sybevan;
 using System.Diagnostics;
-using sbobjProcess = System.Diagnostics.Process;
-using sbobjStartInfo = System.Diagnostics.ProcessStartInfo;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 

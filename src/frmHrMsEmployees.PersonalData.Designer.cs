@@ -3,9 +3,9 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
-    using DevExpress.XtraLayout;
-    using DevExpress.XtraGrid.Columns;
-    namespace lanlerix.form
+using DevExpress.XtraLayout;
+using DevExpress.XtraGrid.Columns;
+namespace lanlerix.form
 {
 
     public partial class frmHrMsEmployees : sybevan.BaseForms._FrmBase
@@ -713,5 +713,5 @@ using System.Xml.Serialization;
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl3)).EndInit();
 
         }
-  }
+    }
 }
