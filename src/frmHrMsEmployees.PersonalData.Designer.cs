@@ -12,8 +12,9 @@ namespace lanlerix.form
     {
 
         /// <summary>
-        /// Finishes control initialization and resumes layout, so it must run last; deletion stays
-        /// off.
+        /// Sets up the personal data editors, their layout, the data sources and the form itself
+        /// (deletion stays off), and begins ending the controls' initialization and resuming their
+        /// layout, which InitializeComponentPart5 finishes.
         /// </summary>
         private void InitializeComponentPart4()
         {
