@@ -11,7 +11,7 @@ namespace lanlerix.DataSets
     {
         // "table column[:type] ..."; type int, byte, date, dec or (default) string;
         // '#' marks an auto-increment key, '!' a required column.
-        static readonly string[] Tables_ =
+        static readonly string[] TableSpecs =
         {
             "HrMsEmployees emp_id:int# emp_id_ref emp_id_att firstname! middlename lastname nickname gender birth_date:date birth_place marital:int noc:int blood_group dept_id:int hire_date:date term_id:int term_date:date is_active:byte create_by create_at:date update_by update_at:date stat_id:int dept_acc_id:int identity_no taxholder_no report_to:int jobtitle_id:int cor_id uni_id:int rel_id:int address kelurahan kecamatan kabupaten_prefix kabupaten propinsi postcode team_id:int grade_id:int",
             "HrFamily idx:int# emp_id:int family_id:int remark education job address contact_number birth_year:int",
@@ -36,7 +36,7 @@ namespace lanlerix.DataSets
 
         public hrDS()
         {
-            foreach (string spec in Tables_)
+            foreach (string spec in TableSpecs)
             {
                 string[] words = spec.Split(' ');
                 DataTable table = Tables.Add(words[0]);
