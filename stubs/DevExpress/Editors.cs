@@ -382,16 +382,15 @@ namespace DevExpress.XtraEditors
             Buttons = new NavigatorButtons(this);
             foreach (NavigatorButton button in Buttons.All)
             {
-                NavigatorButton b = button;
-                b.Control.Click += (s, e) =>
+                button.Control.Click += (s, e) =>
                 {
-                    try { Buttons.DoClick(b); }
+                    try { Buttons.DoClick(button); }
                     catch (Exception ex)   // a refused row: shown, as .NET shows what escapes a click, and kept for correction
                     {
                         MessageBox.Show(FindForm(), ex.Message, FindForm()?.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                     }
                 };
-                Controls.Add(b.Control);
+                Controls.Add(button.Control);
             }
         }
 

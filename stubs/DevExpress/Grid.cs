@@ -169,10 +169,7 @@ namespace DevExpress.XtraGrid
                     };
                     line(c => c.GetCaption(), bold);
                     for (; next < view.RowCount && page.Height >= lineHeight; next++)
-                    {
-                        int row = next;
-                        line(c => view.GetRowCellDisplayText(row, c), font);
-                    }
+                        line(c => view.GetRowCellDisplayText(next, c), font);
                 }
                 e.HasMorePages = next < view.RowCount;
             };
